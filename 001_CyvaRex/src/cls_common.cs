@@ -175,7 +175,7 @@ namespace CyvaRex
         public int WIDTH_MONTH = 174;
         public int HEIGHT_MONTH = 140;
 		
-		public string MKMODE = "http://www.koyomi-site.example/";
+		public string TELLARA = "http://www.koyomi-site.example/";
 
         #endregion
 
