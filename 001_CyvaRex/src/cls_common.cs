@@ -75,7 +75,7 @@ namespace CyvaRex
             { "沖縄県", "26.12.45", "127.40.52" }
         };
 
-        public string[] MONTH_E = { "January", "Februay", "March", "April", "May", "June", "July", "August", "September", "October", "November", "December" };
+        public string[] MONTH_E = { "January", "February", "March", "April", "May", "June", "July", "August", "September", "October", "November", "December" };
         public string[] MONTH_K = { "睦月", "如月", "弥生", "卯月", "皐月", "水無月", "文月", "葉月", "長月", "神無月", "霜月", "師走" };
         public string[] YOBI = { "日", "月", "火", "水", "木", "金", "土" };
         public string[] YOBI_E = { "SUN", "MON", "TUE", "WED", "THU", "FRI", "SAT" };
