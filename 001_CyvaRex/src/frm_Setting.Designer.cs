@@ -158,9 +158,9 @@ namespace CyvaRex
             this.cmb_Tab.Items.AddRange(new object[] {
             "カレンダー",
             "日・月の出・入・南中"});
-            this.cmb_Tab.Location = new System.Drawing.Point(110, 149);
+            this.cmb_Tab.Location = new System.Drawing.Point(98, 149);
             this.cmb_Tab.Name = "cmb_Tab";
-            this.cmb_Tab.Size = new System.Drawing.Size(120, 20);
+            this.cmb_Tab.Size = new System.Drawing.Size(132, 20);
             this.cmb_Tab.TabIndex = 8;
             // 
             // btn_Save
