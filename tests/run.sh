@@ -5,5 +5,4 @@ cd "$(dirname "$0")/.."
 dotnet build tests/CyvaRex.Tests/CyvaRex.Tests.csproj -c Release
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 cd tests/CyvaRex.Tests/bin/Release/net48
-rm -f settings.xml
 FONTCONFIG_FILE="$PWD/fonts.conf" xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" CyvaRex.Tests.dll -parallel none -noappdomain
