@@ -1136,7 +1136,7 @@ namespace CyvaRex
                 // is prepended from 27 days back.
                 if (Math.Floor(jd_saku[1]) <= Math.Floor(jst_r_f[0, 0]))
                 {
-                    for (int i = 1; i < 4; i++)
+                    for (int i = 0; i < 4; i++)
                     {
                         jd_saku[i] = jd_saku[i + 1];
                     }

@@ -80,6 +80,9 @@ namespace CyvaRex.Tests
             Assert.Equal(new[] { 2010, 0, 12, 30 }, cmn.calc_oc(Jd(2011, 2, 2)));
             Assert.Equal(new[] { 2012, 1, 3, 1 }, cmn.calc_oc(Jd(2012, 4, 21)));
             Assert.Equal(new[] { 2012, 0, 3, 30 }, cmn.calc_oc(Jd(2012, 4, 20)));
+            // 2014-12-22: the new moon comes a few hours after the winter solstice, on its day.
+            Assert.Equal(new[] { 2014, 0, 11, 4 }, cmn.calc_oc(Jd(2014, 12, 25)));
+            Assert.Equal(new[] { 2014, 0, 12, 1 }, cmn.calc_oc(Jd(2015, 1, 20)));
         }
 
         [Fact]
