@@ -1222,7 +1222,7 @@ namespace CyvaRex
                     }
                 }
 
-                if (flag == 0 || flag == 1) flag2 = flag2 - 1;
+                if (flag == 1) flag2 = flag2 - 1;
 
                 ret_ary[1] = get_num[flag2, 1];
                 ret_ary[2] = get_num[flag2, 0];

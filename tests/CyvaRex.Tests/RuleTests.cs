@@ -83,6 +83,8 @@ namespace CyvaRex.Tests
             // 2014-12-22: the new moon comes a few hours after the winter solstice, on its day.
             Assert.Equal(new[] { 2014, 0, 11, 4 }, cmn.calc_oc(Jd(2014, 12, 25)));
             Assert.Equal(new[] { 2014, 0, 12, 1 }, cmn.calc_oc(Jd(2015, 1, 20)));
+            // 2025-09-23 comes after the last of the five new moons counted from the summer solstice.
+            Assert.Equal(new[] { 2025, 0, 8, 2 }, cmn.calc_oc(Jd(2025, 9, 23)));
         }
 
         [Fact]
