@@ -2409,8 +2409,8 @@ namespace CyvaRex
         }
 
         /// <summary>
-        /// Formats hours as hh:mm:ss. For example, 5.5 gives "05:30:00". Seconds are rounded and
-        /// minutes truncated.
+        /// Formats hours as hh:mm:ss. For example, 5.5 gives "05:30:00". Seconds are rounded, and a
+        /// rounded 60 carries into the minute.
         /// </summary>
         public string convert_time(double num)
         {
@@ -2426,6 +2426,8 @@ namespace CyvaRex
                 time_m = (int)Math.Floor(d_time * 60);
                 keisan1 = d_time - (time_m / 60.0);
                 time_s = (int)Math.Round(keisan1 * 60 * 60);
+                if (time_s == 60) { time_s = 0; time_m++; }
+                if (time_m == 60) { time_m = 0; time_h++; }
                 n_koyomi = time_h.ToString("00") + ":" + time_m.ToString("00") + ":" + time_s.ToString("00");
                 ret_string = n_koyomi;
 
