@@ -806,6 +806,7 @@ namespace CyvaRex
 
                 //Updating:描写を続ける
                 upd.EndUpdate();
+                upd.Dispose();
 
                 #endregion "表示"
             }

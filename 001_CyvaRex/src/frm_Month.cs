@@ -883,6 +883,7 @@ namespace CyvaRex
                     }
 
                     ctl_upd.EndUpdate();
+                    ctl_upd.Dispose();
                 }
                 catch (Exception ex)
                 {
@@ -1115,6 +1116,7 @@ namespace CyvaRex
                     }
 
                     ctl_upd.EndUpdate();
+                    ctl_upd.Dispose();
                 }
                 catch (Exception ex)
                 {

@@ -549,6 +549,7 @@ namespace CyvaRex
 
                 // Labelの再描写再開。
                 updating.EndUpdate();
+                updating.Dispose();
             }
             catch (Exception ex)
             {
