@@ -534,9 +534,9 @@ namespace CyvaRex
 
                                 #endregion
 
-                                // Rows start 19 pixels down, below the weekday header row, and
+                                // Rows start below the weekday header row (HEIGHT_WEEK high), and
                                 // overlap by one pixel like the columns.
-                                obj_Day1[row, col].Location = new Point(col * (obj_cmn.WIDTH_DAY - 1), 19 + (obj_cmn.HEIGHT_DAY - 1) * row);
+                                obj_Day1[row, col].Location = new Point(col * (obj_cmn.WIDTH_DAY - 1), (obj_cmn.HEIGHT_WEEK - 1) + (obj_cmn.HEIGHT_DAY - 1) * row);
                                 obj_Day1[row, col].BackColor = Color.Gainsboro;
                                 obj_Day1[row, col].TabStop = false;
 
@@ -578,7 +578,7 @@ namespace CyvaRex
                                 obj_Day2[row, col].lbl_MS_Angle_Text = "";
                                 #endregion
 
-                                obj_Day2[row, col].Location = new Point(col * (obj_cmn.WIDTH_DAY - 1), 19 + (obj_cmn.HEIGHT_DAY - 1) * row);
+                                obj_Day2[row, col].Location = new Point(col * (obj_cmn.WIDTH_DAY - 1), (obj_cmn.HEIGHT_WEEK - 1) + (obj_cmn.HEIGHT_DAY - 1) * row);
                                 obj_Day2[row, col].BackColor = Color.Gainsboro;
                                 obj_Day2[row, col].TabStop = false;
 
