@@ -388,7 +388,7 @@ namespace CyvaRex
         /// </summary>
         public int[,] get_holiday(int gc_year)
         {
-            double double_jd, double_jd1, double_jd2, double_birthday;
+            double double_jd, double_jd1, double_jd2, double_month_end;
             int int_yobi;
             int[] ary_;
             System.Collections.ArrayList aryList = new System.Collections.ArrayList();
@@ -456,11 +456,11 @@ namespace CyvaRex
                             {
                                 // 春分の日（3月31日と3月の節気を探る）
 
-                                double_birthday = gc_to_jd(gc_year, HOLIDAY_VAL[i, 1], 31, 0, 0, 0);
+                                double_month_end = gc_to_jd(gc_year, HOLIDAY_VAL[i, 1], 31, 0, 0, 0);
                                 // Searching back from March 31 finds the most recent multiple of
                                 // 90 degrees, which is the spring equinox. Only the day part of
                                 // the result is used.
-                                double double_num = calc_last_nibun_chu(double_birthday, 90)[0];
+                                double double_num = calc_last_nibun_chu(double_month_end, 90)[0];
                                 int int_syunbun = jd_to_ymdt(double_num)[2];
                                 double_jd = gc_to_jd(gc_year, HOLIDAY_VAL[i, 1], int_syunbun, 0, 0, 0);
                                 int_yobi = get_yobi(double_jd);
@@ -472,10 +472,10 @@ namespace CyvaRex
                             {
                                 // 秋分の日（9月30日と9月の節気を探る）
 
-                                double_birthday = gc_to_jd(gc_year, HOLIDAY_VAL[i, 1], 30, 0, 0, 0);
+                                double_month_end = gc_to_jd(gc_year, HOLIDAY_VAL[i, 1], 30, 0, 0, 0);
                                 // Searching back from September 30 finds the autumn equinox the
                                 // same way.
-                                double double_num = calc_last_nibun_chu(double_birthday, 90)[0];
+                                double double_num = calc_last_nibun_chu(double_month_end, 90)[0];
                                 int int_syunbun = jd_to_ymdt(double_num)[2];
                                 double_jd = gc_to_jd(gc_year, HOLIDAY_VAL[i, 1], int_syunbun, 0, 0, 0);
                                 int_yobi = get_yobi(double_jd);
