@@ -566,13 +566,7 @@ namespace CyvaRex
 
                 #region "旧暦（年・通日）を取得"
 
-                int[] tmp_oc = new int[4];                                  //旧暦[0]年,[1]月,[2]旧暦月,[3]旧暦日
-                int oj;
-                int[] ojs = obj_cmn.calc_oc(gc_jd);                         //旧暦（年・月・通日）を取得
-                for (oj = 0; oj < 4; oj++)
-                {
-                    tmp_oc[oj] = ojs[oj];
-                }
+                int[] tmp_oc = obj_cmn.calc_oc(gc_jd);                      //旧暦[0]年,[1]閏月,[2]旧暦月,[3]旧暦日
 
                 #endregion "旧暦（年・通日）を取得"
 
@@ -583,13 +577,7 @@ namespace CyvaRex
                 intKanshiD = ((int)Math.Floor(gc_jd - 10d)) % 60;           //干支（日）
                 sekki24 = obj_cmn.get_sekki24(gc_jd);                       //二十四節気
 
-                zassetsu = new int[2];
-                int zz;
-                int[] zzs = obj_cmn.get_zassetsu(gc_jd);
-                for (zz = 0; zz < 2; zz++)
-                {
-                    zassetsu[zz] = zzs[zz];
-                }
+                zassetsu = obj_cmn.get_zassetsu(gc_jd);
 
                 sekku = obj_cmn.get_sekku(gc_month, gc_day);
 
@@ -622,14 +610,12 @@ namespace CyvaRex
                 double[] timeSun = new double[3];       //0:日出、1：日入、2：南中
                 string[] sTimeSun = new string[3];       //文字列
                 int i;
-                double tmpTime;
                 for (i = 0; i < 3; i++)
                 {
-                    tmpTime = obj_cmn.get_time_sun(i, gc_year, gc_month, gc_day);
-                    timeSun[i] = tmpTime;
+                    timeSun[i] = obj_cmn.get_time_sun(i, gc_year, gc_month, gc_day);
                     // The times come as a fraction of a day and are turned into hours first, e.g.
                     // 0.25 becomes 6.0 hours before formatting.
-                    sTimeSun[i] = obj_cmn.convert_time(tmpTime * 24d);
+                    sTimeSun[i] = obj_cmn.convert_time(timeSun[i] * 24d);
                 }
 
                 //太陽の日出時・日没時の方位角を求める。
@@ -641,12 +627,10 @@ namespace CyvaRex
                 //月の日出・南中・日没の時刻を10進数で求める。
                 double[] timeMoon = new double[3];       //0:日出、1：日入、2：南中
                 string[] sTimeMoon = new string[3];       //文字列
-                double tmpTimeMoon;
                 for (i = 0; i < 3; i++)
                 {
-                    tmpTimeMoon = obj_cmn.get_time_moon(i, gc_year, gc_month, gc_day);
-                    timeMoon[i] = tmpTimeMoon;
-                    sTimeMoon[i] = obj_cmn.convert_time(tmpTimeMoon * 24d);
+                    timeMoon[i] = obj_cmn.get_time_moon(i, gc_year, gc_month, gc_day);
+                    sTimeMoon[i] = obj_cmn.convert_time(timeMoon[i] * 24d);
                 }
 
                 //月の日出時・日没時の方位角を求める。

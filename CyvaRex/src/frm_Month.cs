@@ -968,11 +968,10 @@ namespace CyvaRex
                     {
                         for (int j = 0; j < day_cnt; j++)
                         {
-                            double wk_time = obj_cmn.get_time_sun(i, gc_year, gc_month, j+ 1);
-                            ary_time_sun[i, j] = wk_time;
+                            ary_time_sun[i, j] = obj_cmn.get_time_sun(i, gc_year, gc_month, j+ 1);
                             // Times are fractions of a day, converted to hours before formatting;
                             // 0.25 becomes 6 hours.
-                            ary_time_sun2[i, j] = obj_cmn.convert_time(wk_time * 24);
+                            ary_time_sun2[i, j] = obj_cmn.convert_time(ary_time_sun[i, j] * 24);
                         }
                     }
 
@@ -994,9 +993,8 @@ namespace CyvaRex
                     {
                         for (int j = 0; j < day_cnt; j++)
                         {
-                            double wk_time = obj_cmn.get_time_moon(i, gc_year, gc_month, j + 1);
-                            ary_time_moon[i, j] = wk_time;
-                            ary_time_moon2[i, j] = obj_cmn.convert_time(wk_time * 24);
+                            ary_time_moon[i, j] = obj_cmn.get_time_moon(i, gc_year, gc_month, j + 1);
+                            ary_time_moon2[i, j] = obj_cmn.convert_time(ary_time_moon[i, j] * 24);
                         }
                     }
 
