@@ -470,26 +470,12 @@ namespace CyvaRex
                         }
                     }
 
-                    // 何週め計算
-                    int intWeekCnt = 1;
-                    // Counts the week rows the month spans, using the same Saturday rule as the
-                    // row index j below.
-                    for (int intCnt1 = 0; intCnt1 < intMaxdd; intCnt1++)
-                    {
-                        // A row ends after each Saturday (6), except when that Saturday is the
-                        // month's last day. So the grid never gains an empty trailing row.
-                        if ((intWeek[intCnt1] == 6) && ((intCnt1 + 1) != intMaxdd))
-                        {
-                            intWeekCnt = intWeekCnt + 1;
-                        }
-                    }
-
                     // 月コントロールのX、Y取得。
                     int intX = (intMonth - 1) % 4;
                     // Same month-to-grid mapping as in clear_year_detail.
                     int intY = (intMonth - 1) / 4;
 
-                    Int32 j;
+                    int j;
                     // j is the week row in the month grid, starting at 0. The column is the day of
                     // week, 0 = Sunday to 6 = Saturday. If the 1st is a Saturday, it sits at row
                     // 0, column 6, and the 2nd at row 1, column 0.
@@ -539,6 +525,8 @@ namespace CyvaRex
                         }
 
                         // 月コントロール
+                        // A row ends after each Saturday (6), except when that Saturday is the
+                        // month's last day. So the grid never gains an empty trailing row.
                         if (intWeek[intCnt1] == 6 && (intCnt1 + 1) != intMaxdd)
                         {
                             // 次週
