@@ -1091,8 +1091,8 @@ namespace CyvaRex
             double[,] jst_r_f = new double[4, 2];
             double[] jd_saku = new double[5];
             double[] jd_sak = new double[5];
-            int[,] get_num = new int[5, 2];
-            int jd_from_flag, flag;
+            int[,] month_num = new int[5, 2];
+            int leap_flag, flag;
             int[] ret_ary = new int[4];
 
             try
@@ -1156,27 +1156,27 @@ namespace CyvaRex
                 // records that one must be found.
                 if (Math.Floor(jd_saku[4]) <= Math.Floor(jst_r_f[3, 0]))
                 {
-                    jd_from_flag = 1;
+                    leap_flag = 1;
                 }
                 else
                 {
-                    jd_from_flag = 0;
+                    leap_flag = 0;
                 }
 
                 // The month holding the 0/90/180/270-degree term is numbered from its longitude.
                 // For example, 270 (winter solstice) gives 270/30 + 2 = 11, so that month is the
                 // 11th month.
-                get_num[0, 0] = (int)(Math.Floor(jst_r_f[0, 1] / 30) + 2);
-                if (get_num[0, 1] > 12)
+                month_num[0, 0] = (int)(Math.Floor(jst_r_f[0, 1] / 30) + 2);
+                if (month_num[0, 1] > 12)
                 {
-                    get_num[0, 0] = get_num[0, 0] - 12;
+                    month_num[0, 0] = month_num[0, 0] - 12;
                 }
                 jd_sak[0] = Math.Floor(jd_saku[0]);
-                get_num[0, 1] = 0;
+                month_num[0, 1] = 0;
 
                 for (int i = 1; i < 5; i++)
                 {
-                    if (jd_from_flag == 1 && i != 1)
+                    if (leap_flag == 1 && i != 1)
                     {
                         // The first month, from the second onward, whose interval between new
                         // moons does not hold its principal term becomes the leap month. It takes
@@ -1185,29 +1185,29 @@ namespace CyvaRex
                         if (Math.Floor(jst_r_f[i - 1, 0]) <= Math.Floor(jd_saku[i - 1]) ||
                            Math.Floor(jst_r_f[i - 1, 0]) >= Math.Floor(jd_saku[i]))
                         {
-                            get_num[i - 1, 0] = get_num[i - 2, 0];
-                            get_num[i - 1, 1] = 1;
+                            month_num[i - 1, 0] = month_num[i - 2, 0];
+                            month_num[i - 1, 1] = 1;
                             jd_sak[i - 1] = Math.Floor(jd_saku[i - 1]);
-                            jd_from_flag = 0;
+                            leap_flag = 0;
                         }
                     }
 
                     // Month numbers run on by one and wrap from 12 back to 1.
-                    get_num[i, 0] = get_num[i - 1, 0] + 1;
-                    if (get_num[i, 0] > 12) get_num[i, 0] = get_num[i, 0] - 12;
+                    month_num[i, 0] = month_num[i - 1, 0] + 1;
+                    if (month_num[i, 0] > 12) month_num[i, 0] = month_num[i, 0] - 12;
                     jd_sak[i] = Math.Floor(jd_saku[i]);
-                    get_num[i, 1] = 0;
+                    month_num[i, 1] = 0;
                 }
 
                 flag = 0;
-                int flag2 = 0;
+                int month_idx = 0;
 
                 // Finds the last new moon on or before jd. If jd comes before a new moon, the
                 // month before it is used. If no new moon in the list is after jd, the last one is
                 // used.
                 for (int i = 0; i < 5; i++)
                 {
-                    flag2 = i;
+                    month_idx = i;
 
                     if (Math.Floor(jd) < Math.Floor(jd_sak[i]))
                     {
@@ -1222,14 +1222,14 @@ namespace CyvaRex
                     }
                 }
 
-                if (flag == 1) flag2 = flag2 - 1;
+                if (flag == 1) month_idx = month_idx - 1;
 
-                ret_ary[1] = get_num[flag2, 1];
-                ret_ary[2] = get_num[flag2, 0];
+                ret_ary[1] = month_num[month_idx, 1];
+                ret_ary[2] = month_num[month_idx, 0];
 
                 // The lunisolar day is the number of whole days since that new moon, plus one. The
                 // new-moon day itself is day 1.
-                ret_ary[3] = (int)Math.Floor(jd) - (int)Math.Floor(jd_sak[flag2]) + 1;
+                ret_ary[3] = (int)Math.Floor(jd) - (int)Math.Floor(jd_sak[month_idx]) + 1;
 
                 ret_ary[0] = jd_to_ymdt(jd)[0];
 
