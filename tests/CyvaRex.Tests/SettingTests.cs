@@ -4,7 +4,7 @@ using Xunit;
 
 namespace CyvaRex.Tests
 {
-    /// <summary>The settings job: frm_Setting as the views open it, and settings.xml.</summary>
+    /// <summary>Settings: frm_Setting as the views open it, and settings.xml.</summary>
     public class SettingTests
     {
         [Fact]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace CyvaRex.Tests
 {
-    /// <summary>The jobs of the main window and the three views, run as the program joins them.</summary>
+    /// <summary>The main window and the three views, run as the program joins them.</summary>
     public class ViewTests
     {
         static cls_common Common()
