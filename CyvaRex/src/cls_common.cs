@@ -1298,9 +1298,7 @@ namespace CyvaRex
         {
             double dbl_f, jy, jdj, jd_deg, jd_deg1, jd_deg2, jd_deg3, jd_deg4, jd_deg5, jd_tmp;
             int int_jd_deg, int_jd_deg2, int_sekki;
-            int[] ret_ary;
-            int[] ary = new int[2] { 99, 99 }; // 99を未取得とする
-            ret_ary = ary;
+            int[] ret_ary = new int[2] { 99, 99 }; // 99を未取得とする
 
             try
             {
@@ -2154,7 +2152,6 @@ namespace CyvaRex
         {
             double hen, kei, hab, bobo, sinbo, bob = 0, sekki, sekii;
             double[] ary = new double[] { 999, 999 };
-            double[] ret;
 
             try
             {
@@ -2182,15 +2179,13 @@ namespace CyvaRex
 
                 ary[0] = sekki;
                 ary[1] = sekii;
-
-                ret = ary;
             }
             catch (Exception ex)
             {
                 throw ex;
             }
 
-            return ret;
+            return ary;
         }
 
         /// <summary>
@@ -2417,7 +2412,6 @@ namespace CyvaRex
             int time_h = 0, time_m = 0, time_s;
             double d_time, keisan1;
             string n_koyomi = "99:99:99";
-            string ret_string;
 
             try
             {
@@ -2429,15 +2423,13 @@ namespace CyvaRex
                 if (time_s == 60) { time_s = 0; time_m++; }
                 if (time_m == 60) { time_m = 0; time_h++; }
                 n_koyomi = time_h.ToString("00") + ":" + time_m.ToString("00") + ":" + time_s.ToString("00");
-                ret_string = n_koyomi;
-
             }
             catch (Exception ex)
             {
                 throw ex;
             }
 
-            return ret_string;
+            return n_koyomi;
         }
 
         /// <summary>
@@ -2454,17 +2446,12 @@ namespace CyvaRex
                 int int_yobi;
                 int[,] holiday;
                 int int_holiday, int_rokuyou;
-                int[] ary_oc, ret_ary;
-                int i;
+                int[] ary_oc;
                 int year, month, day;
                 System.DateTime Today = System.DateTime.Now;
                 year = Today.Year;
-
-                System.DateTime Today2 = System.DateTime.Now;
-                month = Today2.Month;
-
-                System.DateTime Today3 = System.DateTime.Now;
-                day = Today3.Day;
+                month = Today.Month;
+                day = Today.Day;
 
                 jd = gc_to_jd(year, month, day, 0, 0, 0);
                 int_yobi = get_yobi(jd);
@@ -2484,13 +2471,7 @@ namespace CyvaRex
                     }
                 }
 
-                ary_oc = new int[4];
-                ret_ary = calc_oc(jd);
-
-                for (i = 0; i < 4; i++)
-                {
-                    ary_oc[i] = ret_ary[i];
-                }
+                ary_oc = calc_oc(jd);
 
                 // The six-day cycle is (lunisolar month + day) mod 6, used as an index into
                 // ROKUYO. For example, month 1 day 1 gives 2 (先勝), and month 2 day 1 gives 3 (友引).
