@@ -699,7 +699,7 @@ namespace CyvaRex
 
                 //和暦
                 int wareki;
-                int year0, year1, year2;
+                int year0, year1;
                 // The era years are plain offsets: 1989 gives Heisei 1, 1926 Showa 1 and 1912
                 // Taisho 1; they are shown for every year, including years outside each era.
                 wareki = gc_year - 1988;

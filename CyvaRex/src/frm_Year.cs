@@ -29,9 +29,6 @@ namespace CyvaRex
             // 西暦年獲得
             int y = System.DateTime.Now.Year;
 
-            // 月獲得
-            int m = System.DateTime.Now.Month;
-
             // 今日の日付を表示する。
             DateTime dt_control = System.DateTime.Now;
             string str_yobi;
