@@ -1662,7 +1662,7 @@ namespace CyvaRex
 
             try
             {
-                ary = get_valiant(gc_year, gc_month, gc_day);
+                ary = get_variables(gc_year, gc_month, gc_day);
                 dbl_diy = ary[0];
                 dbl_dut = ary[1];
                 dbl_ht = ary[2];
@@ -1670,7 +1670,7 @@ namespace CyvaRex
 
                 while (Math.Abs(jdj) > CONVERGE)
                 {
-                    // Time in Julian years since the epoch used by get_valiant, with ΔT (dbl_dut)
+                    // Time in Julian years since the epoch used by get_variables, with ΔT (dbl_dut)
                     // added to turn the clock time into the time the series expect.
                     double jy = (dbl_diy + t + dbl_dut) / 365.25;
                     double kokei = calc_lng_sun(jy);
@@ -1727,7 +1727,7 @@ namespace CyvaRex
 
             try
             {
-                ary = get_valiant(gc_year, gc_month, gc_day);
+                ary = get_variables(gc_year, gc_month, gc_day);
                 dbl_diy = ary[0];
                 dbl_dut = ary[1];
                 dbl_ht = ary[2];
@@ -1786,7 +1786,7 @@ namespace CyvaRex
 
             try
             {
-                double[] day_ary = get_valiant(gc_year, gc_month, gc_day);
+                double[] day_ary = get_variables(gc_year, gc_month, gc_day);
 
                 double day_progress = day_ary[0];
                 double rotate_rev = day_ary[1];
@@ -1825,7 +1825,7 @@ namespace CyvaRex
 
             try
             {
-                double[] day_ary = get_valiant(gc_year, gc_month, gc_day);
+                double[] day_ary = get_variables(gc_year, gc_month, gc_day);
 
                 double day_progress = day_ary[0];
                 double rotate_rev = day_ary[1];
@@ -1856,7 +1856,7 @@ namespace CyvaRex
         /// degrees}. January and February count as months 13 and 14 of the previous year, as in
         /// gc_to_jd.
         /// </summary>
-        private double[] get_valiant(int gc_year, int gc_month, int gc_day)
+        private double[] get_variables(int gc_year, int gc_month, int gc_day)
         {
             try
             {
