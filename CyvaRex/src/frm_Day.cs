@@ -642,12 +642,12 @@ namespace CyvaRex
 
                 //太陽・月の南中高度
                 double[] height = new double[2];
-                double gcDou;
+                double timeTransit;
                 for (i = 0; i < 2; i++) {
                     // The sun's height uses the sun's transit time (index 2) and the moon's height
                     // the moon's transit time.
-                    gcDou = (i == 0) ? timeSun[2] : timeMoon[2];
-                    height[i] = obj_cmn.get_height(i, gc_year, gc_month, gc_day, gcDou);
+                    timeTransit = (i == 0) ? timeSun[2] : timeMoon[2];
+                    height[i] = obj_cmn.get_height(i, gc_year, gc_month, gc_day, timeTransit);
                 }
 
                 #endregion "時刻・角度の取得"
